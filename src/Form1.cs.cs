@@ -7,8 +7,23 @@ namespace MS5400_config
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+
+            // Draw both pictures once so the window opens with them, the delay chart for relay 1.
+            panel_drawing2(pictureBox_Alarm, label_Line_rsH.BackColor, label_Line_rsL.BackColor);
+            pictureBox_Delay_drawing(radioButton_ry_l(1).Checked, radioButton_ry_e(1).Checked, label_Text_ONd.ForeColor, label_Text_OFFd.ForeColor);
+        }
+
         //---------------------------------------------------------
         //原点
+        private void numericUpDown_Scale_Z_Enter(object sender, EventArgs e)
+        {
+            numericUpDown_SelectAll((NumericUpDown)sender);
+            label_Line_z.BackColor = System.Drawing.Color.Red;
+            label_Text_z.ForeColor = System.Drawing.Color.Red;
+        }
         private void numericUpDown_Scale_Z_Leave(object sender, EventArgs e)
         {
             // Return the zero-point diagram labels to black when focus leaves.
@@ -498,6 +513,100 @@ namespace MS5400_config
             }
             return Obj;
         }
+        //出力：H
+        private RadioButton radioButton_ry_h(int ry)
+        {
+            RadioButton Obj;
+            switch (ry)
+            {
+                case 1: Obj = radioButton_RY1_H; break;
+                case 2: Obj = radioButton_RY2_H; break;
+                case 3: Obj = radioButton_RY3_H; break;
+                case 4: Obj = radioButton_RY4_H; break;
+                default: Obj = radioButton_RY1_H; break;
+            }
+            return Obj;
+        }
+
+        //出力：L
+        private RadioButton radioButton_ry_l(int ry)
+        {
+            RadioButton Obj;
+            switch (ry)
+            {
+                case 1: Obj = radioButton_RY1_L; break;
+                case 2: Obj = radioButton_RY2_L; break;
+                case 3: Obj = radioButton_RY3_L; break;
+                case 4: Obj = radioButton_RY4_L; break;
+                default: Obj = radioButton_RY1_L; break;
+            }
+            return Obj;
+        }
+
+        //出力：有効
+        private RadioButton radioButton_ry_e(int ry)
+        {
+            RadioButton Obj;
+            switch (ry)
+            {
+                case 1: Obj = radioButton_RY1_E; break;
+                case 2: Obj = radioButton_RY2_E; break;
+                case 3: Obj = radioButton_RY3_E; break;
+                case 4: Obj = radioButton_RY4_E; break;
+                default: Obj = radioButton_RY1_E; break;
+            }
+            return Obj;
+        }
+
+        //出力：無効
+        private RadioButton radioButton_ry_dis(int ry)
+        {
+            RadioButton Obj;
+            switch (ry)
+            {
+                case 1: Obj = radioButton_RY1_Dis; break;
+                case 2: Obj = radioButton_RY2_Dis; break;
+                case 3: Obj = radioButton_RY3_Dis; break;
+                case 4: Obj = radioButton_RY4_Dis; break;
+                default: Obj = radioButton_RY1_Dis; break;
+            }
+            return Obj;
+        }
+
+        //出力：設定値
+        private NumericUpDown numericUpDown_ry_set(int ry)
+        {
+            NumericUpDown Obj;
+            switch (ry)
+            {
+                case 1: Obj = numericUpDown_RY1_set; break;
+                case 2: Obj = numericUpDown_RY2_set; break;
+                case 3: Obj = numericUpDown_RY3_set; break;
+                case 4: Obj = numericUpDown_RY4_set; break;
+                default: Obj = numericUpDown_RY1_set; break;
+            }
+            return Obj;
+        }
+
+        //番号別リレー：no番の行のry
+        private ComboBox comboBox_ry_no_ry(int ry, int no)
+        {
+            ComboBox Obj;
+            switch (ry)
+            {
+                case 1: Obj = (no == 2) ? comboBox_No2_RY1 : comboBox_No1_RY1; break;
+                case 2: Obj = (no == 2) ? comboBox_No2_RY2 : comboBox_No1_RY2; break;
+                case 3: Obj = (no == 2) ? comboBox_No2_RY3 : comboBox_No1_RY3; break;
+                case 4: Obj = (no == 2) ? comboBox_No2_RY4 : comboBox_No1_RY4; break;
+                default: Obj = (no == 2) ? comboBox_No2_RY1 : comboBox_No1_RY1; break;
+            }
+            return Obj;
+        }
+
+        private void numericUpDown_SelectAll(NumericUpDown numericUpDown)
+        {
+            numericUpDown.Select(0, numericUpDown.Text.Length);
+        }
         /// <summary>
         /// Shared handler for the four disable buttons. ry is 1 to 4. Disabling a relay greys out
         /// its setpoint box and output panel and sets that relay's entry in the selected number's
@@ -688,6 +797,116 @@ namespace MS5400_config
             // The alarm picture is drawn from the line label colors, so it is redrawn after they
             // may have turned black.
             panel_drawing2(pictureBox_Alarm, label_Line_rsH.BackColor, label_Line_rsL.BackColor);
+        }
+
+        //警報図
+        private void panel_drawing2(PictureBox pictureBox, Color colorH, Color colorL)
+        {
+            int w = pictureBox.Width;
+            int h = pictureBox.Height;
+            Bitmap bmp = new Bitmap(w, h);
+
+            using (Graphics g = Graphics.FromImage(bmp))
+            using (Pen penH = new Pen(colorH, 2))
+            using (Pen penL = new Pen(colorL, 2))
+            {
+                g.Clear(Color.White);
+
+                // H alarm: the setpoint in the upper part, its hysteresis band (setpoint less
+                // hysteresis) just under it.
+                g.DrawLine(Pens.Black, 0, h * 2 / 10, w, h * 2 / 10);
+                g.DrawLine(penH, 0, h * 3 / 10, w, h * 3 / 10);
+                g.DrawLine(penH, w / 2, h * 2 / 10, w / 2, h * 3 / 10);
+
+                // L alarm: the setpoint in the lower part, its band (setpoint plus hysteresis) just
+                // above it.
+                g.DrawLine(Pens.Black, 0, h * 8 / 10, w, h * 8 / 10);
+                g.DrawLine(penL, 0, h * 7 / 10, w, h * 7 / 10);
+                g.DrawLine(penL, w / 2, h * 7 / 10, w / 2, h * 8 / 10);
+            }
+
+            if (pictureBox.Image != null)
+            {
+                pictureBox.Image.Dispose();
+            }
+            pictureBox.Image = bmp;
+        }
+
+        //遅延図
+        private void panel_drawing3(PictureBox pictureBox, bool l, bool e, Color colorON, Color colorOFF, Color colorHist)
+        {
+            // The box is cut into 20 steps each way. The upper half shows the measured value, the
+            // lower half the relay output.
+            int x = pictureBox.Width / 20;
+            int y = pictureBox.Height / 20;
+            Bitmap bmp = new Bitmap(pictureBox.Width, pictureBox.Height);
+
+            // H mode: the value rises through the setpoint (step 5) at x step 4 and falls back past
+            // the hysteresis level below it at x step 13. L mode is the same upside down.
+            int low = l ? 1 : 9;
+            int high = l ? 9 : 1;
+            int hist = l ? 3 : 7;
+            // The output turns on one ON delay (2 steps) after the setpoint is crossed and off one
+            // OFF delay after the hysteresis level is crossed. A disabled relay stays off.
+            int off = 18;
+            int on = e ? 12 : off;
+
+            using (Graphics g = Graphics.FromImage(bmp))
+            using (Pen penON = new Pen(colorON, 2))
+            using (Pen penOFF = new Pen(colorOFF, 2))
+            using (Pen penHist = new Pen(colorHist, 2))
+            {
+                g.Clear(Color.White);
+
+                g.DrawLine(Pens.Black, 0, 5 * y, 20 * x, 5 * y);
+                g.DrawLine(penHist, 0, hist * y, 20 * x, hist * y);
+                g.DrawLines(Pens.Blue, new Point[] { new Point(0, low * y), new Point(2 * x, low * y), new Point(6 * x, high * y), new Point(10 * x, high * y), new Point(14 * x, low * y), new Point(20 * x, low * y) });
+
+                g.DrawLines(Pens.Black, new Point[] { new Point(0, off * y), new Point(6 * x, off * y), new Point(6 * x, on * y), new Point(15 * x, on * y), new Point(15 * x, off * y), new Point(20 * x, off * y) });
+                if (e)
+                {
+                    g.DrawLine(Pens.Gray, 4 * x, 5 * y, 4 * x, off * y);
+                    g.DrawLine(Pens.Gray, 13 * x, hist * y, 13 * x, off * y);
+                    g.DrawLine(penON, 4 * x, 15 * y, 6 * x, 15 * y);
+                    g.DrawLine(penOFF, 13 * x, 15 * y, 15 * x, 15 * y);
+                }
+            }
+
+            if (pictureBox.Image != null)
+            {
+                pictureBox.Image.Dispose();
+            }
+            pictureBox.Image = bmp;
+        }
+
+        private void pictureBox_Delay_drawing(bool l, bool e, Color colorON, Color colorOFF)
+        {
+            // Keep the mode and enable state so the hysteresis Leave handlers can redraw with them.
+            Module1.pictureBox_delay_L = l;
+            Module1.pictureBox_delay_E = e;
+
+            panel_drawing3(pictureBox_Delay, l, e, colorON, colorOFF, label_Text_Delay_Hist.ForeColor);
+        }
+
+        //表示選択
+        private void comboBox_disp_SelectedIndexChanged(ComboBox comboBox)
+        {
+            // Item n is relay n's setpoint. A disabled relay's setpoint is not shown: the display
+            // goes back to the measured value.
+            if (comboBox.SelectedIndex > 0 && radioButton_ry_dis(comboBox.SelectedIndex).Checked)
+            {
+                comboBox.SelectedIndex = 0;
+            }
+        }
+
+        private void comboBox_dispU_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox_disp_SelectedIndexChanged(comboBox_dispU);
+        }
+
+        private void comboBox_dispD_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox_disp_SelectedIndexChanged(comboBox_dispD);
         }
 
     }
