@@ -513,6 +513,7 @@ namespace MS5400_config
             }
             return Obj;
         }
+
         //出力：H
         private RadioButton radioButton_ry_h(int ry)
         {
@@ -607,6 +608,7 @@ namespace MS5400_config
         {
             numericUpDown.Select(0, numericUpDown.Text.Length);
         }
+
         /// <summary>
         /// Shared handler for the four disable buttons. ry is 1 to 4. Disabling a relay greys out
         /// its setpoint box and output panel and sets that relay's entry in the selected number's
