@@ -62,12 +62,10 @@ namespace MS5400_config
         //出力：RY1設定値
         private void numericUpDown_RY1_set_Enter(object sender, EventArgs e)
         {
-            bool on = true;
-
             numericUpDown_SelectAll((NumericUpDown)sender);
 
             // Light the H or L setpoint line, whichever mode relay 1 is in.
-            if (radioButton_RY1_H.Checked == on)
+            if (radioButton_RY1_H.Checked)
             {
                 label_Line_ryH.BackColor = System.Drawing.Color.Red;
                 label_Text_ryH.ForeColor = System.Drawing.Color.Red;
@@ -106,12 +104,10 @@ namespace MS5400_config
         //出力：RY2設定値
         private void numericUpDown_RY2_set_Enter(object sender, EventArgs e)
         {
-            bool on = true;
-
             numericUpDown_SelectAll((NumericUpDown)sender);
 
             // Light the H or L setpoint line, following relay 2's mode.
-            if (radioButton_RY2_H.Checked == on)
+            if (radioButton_RY2_H.Checked)
             {
                 label_Line_ryH.BackColor = System.Drawing.Color.Red;
                 label_Text_ryH.ForeColor = System.Drawing.Color.Red;
@@ -145,12 +141,10 @@ namespace MS5400_config
         //出力：RY3設定値
         private void numericUpDown_RY3_set_Enter(object sender, EventArgs e)
         {
-            bool on = true;
-
             numericUpDown_SelectAll((NumericUpDown)sender);
 
             // Light the H or L setpoint line, following relay 3's mode.
-            if (radioButton_RY3_H.Checked == on)
+            if (radioButton_RY3_H.Checked)
             {
                 label_Line_ryH.BackColor = System.Drawing.Color.Red;
                 label_Text_ryH.ForeColor = System.Drawing.Color.Red;
@@ -184,12 +178,10 @@ namespace MS5400_config
         //出力：RY4設定値
         private void numericUpDown_RY4_set_Enter(object sender, EventArgs e)
         {
-            bool on = true;
-
             numericUpDown_SelectAll((NumericUpDown)sender);
 
             // Light the H or L setpoint line, following relay 4's mode.
-            if (radioButton_RY4_H.Checked == on)
+            if (radioButton_RY4_H.Checked)
             {
                 label_Line_ryH.BackColor = System.Drawing.Color.Red;
                 label_Text_ryH.ForeColor = System.Drawing.Color.Red;
@@ -229,12 +221,10 @@ namespace MS5400_config
         //出力：RY1動作ヒステリシス
         private void numericUpDown_RY1_hist_Enter(object sender, EventArgs e)
         {
-            bool on = true;
-
             numericUpDown_SelectAll((NumericUpDown)sender);
 
             // Light the H or L hysteresis line, following relay 1's mode.
-            if (radioButton_RY1_H.Checked == on)
+            if (radioButton_RY1_H.Checked)
             {
                 label_Line_rsH.BackColor = System.Drawing.Color.Red;
                 label_Text_rsH.ForeColor = System.Drawing.Color.Red;
@@ -283,11 +273,9 @@ namespace MS5400_config
         //出力：RY2動作ヒステリシス
         private void numericUpDown_RY2_hist_Enter(object sender, EventArgs e)
         {
-            bool on = true;
-
             numericUpDown_SelectAll((NumericUpDown)sender);
 
-            if (radioButton_RY2_H.Checked == on)
+            if (radioButton_RY2_H.Checked)
             {
                 label_Line_rsH.BackColor = System.Drawing.Color.Red;
                 label_Text_rsH.ForeColor = System.Drawing.Color.Red;
@@ -326,10 +314,8 @@ namespace MS5400_config
         //出力：RY3動作ヒステリシス
         private void numericUpDown_RY3_hist_Enter(object sender, EventArgs e)
         {
-            bool on = true;
-
             numericUpDown_SelectAll((NumericUpDown)sender);
-            if (radioButton_RY3_H.Checked == on)
+            if (radioButton_RY3_H.Checked)
             {
                 label_Line_rsH.BackColor = System.Drawing.Color.Red;
                 label_Text_rsH.ForeColor = System.Drawing.Color.Red;
@@ -370,11 +356,9 @@ namespace MS5400_config
         //出力：RY4動作ヒステリシス
         private void numericUpDown_RY4_hist_Enter(object sender, EventArgs e)
         {
-            bool on = true;
-
             numericUpDown_SelectAll((NumericUpDown)sender);
 
-            if (radioButton_RY4_H.Checked == on)
+            if (radioButton_RY4_H.Checked)
             {
                 label_Line_rsH.BackColor = System.Drawing.Color.Red;
                 label_Text_rsH.ForeColor = System.Drawing.Color.Red;
@@ -616,8 +600,6 @@ namespace MS5400_config
         /// </summary>
         void radioButton_ry_dis_CheckedChanged(Object sender, EventArgs e, int ry)
         {
-            bool on = true;
-
             // Only act when the event comes from this relay's own disable button.
             if (sender == radioButton_ry_dis(ry))
             {
@@ -626,7 +608,7 @@ namespace MS5400_config
 
                 if (radioButton_ry_dis(ry).Checked == false)
                 {
-                    if (radioButton_ry_l(ry).Checked == on)
+                    if (radioButton_ry_l(ry).Checked)
                     {
                         // comboBox_selectNo is 0-based, and comboBox_ry_no_ry takes a 1-based
                         // number, hence the + 1.
@@ -727,15 +709,13 @@ namespace MS5400_config
 
         private void label_Text_ryH_MouseLeave(object sender, EventArgs e)
         {
-            bool on = true;
-
             // Each clause keeps the H setpoint highlight only when the focused setpoint box
             // belongs to a relay in H mode. This mirrors the choice made in the setpoint Enter
             // handlers, so hovering off the label leaves a focus highlight in place.
-            if ((this.ActiveControl != numericUpDown_RY1_set || radioButton_RY1_H.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY2_set || radioButton_RY2_H.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY3_set || radioButton_RY3_H.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY4_set || radioButton_RY4_H.Checked != on))
+            if ((this.ActiveControl != numericUpDown_RY1_set || !radioButton_RY1_H.Checked) &&
+               (this.ActiveControl != numericUpDown_RY2_set || !radioButton_RY2_H.Checked) &&
+               (this.ActiveControl != numericUpDown_RY3_set || !radioButton_RY3_H.Checked) &&
+               (this.ActiveControl != numericUpDown_RY4_set || !radioButton_RY4_H.Checked))
             {
                 label_Text_ryH.ForeColor = System.Drawing.Color.Black;
                 label_Line_ryH.BackColor = System.Drawing.Color.Black;
@@ -752,14 +732,12 @@ namespace MS5400_config
 
         private void label_Text_ryL_MouseLeave(object sender, EventArgs e)
         {
-            bool on = true;
-
             // Same rule as the H case, tested against each relay's L button: the L setpoint
             // highlight stays while the focused setpoint box belongs to a relay in L mode.
-            if ((this.ActiveControl != numericUpDown_RY1_set || radioButton_RY1_L.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY2_set || radioButton_RY2_L.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY3_set || radioButton_RY3_L.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY4_set || radioButton_RY4_L.Checked != on))
+            if ((this.ActiveControl != numericUpDown_RY1_set || !radioButton_RY1_L.Checked) &&
+               (this.ActiveControl != numericUpDown_RY2_set || !radioButton_RY2_L.Checked) &&
+               (this.ActiveControl != numericUpDown_RY3_set || !radioButton_RY3_L.Checked) &&
+               (this.ActiveControl != numericUpDown_RY4_set || !radioButton_RY4_L.Checked))
             {
                 label_Text_ryL.ForeColor = System.Drawing.Color.Black;
                 label_Line_ryL.BackColor = System.Drawing.Color.Black;
@@ -782,14 +760,12 @@ namespace MS5400_config
 
         private void label_Text_rsH_MouseLeave(object sender, EventArgs e)
         {
-            bool on = true;
-
             // Keep the H hysteresis highlight only when the focused hysteresis box belongs to a
             // relay in H mode, matching the hysteresis Enter handlers.
-            if ((this.ActiveControl != numericUpDown_RY1_hist || radioButton_RY1_H.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY2_hist || radioButton_RY2_H.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY3_hist || radioButton_RY3_H.Checked != on) &&
-               (this.ActiveControl != numericUpDown_RY4_hist || radioButton_RY4_H.Checked != on))
+            if ((this.ActiveControl != numericUpDown_RY1_hist || !radioButton_RY1_H.Checked) &&
+               (this.ActiveControl != numericUpDown_RY2_hist || !radioButton_RY2_H.Checked) &&
+               (this.ActiveControl != numericUpDown_RY3_hist || !radioButton_RY3_H.Checked) &&
+               (this.ActiveControl != numericUpDown_RY4_hist || !radioButton_RY4_H.Checked))
             {
                 label_Text_rsH.ForeColor = System.Drawing.Color.Black;
                 label_Line_rsH.BackColor = System.Drawing.Color.Black;
