@@ -208,15 +208,8 @@ namespace MS5400_config
             label_Line_Delay_RY.BackColor = System.Drawing.Color.Black;
             decimal value = ((NumericUpDown)sender).Value;
 
-
-
             ((NumericUpDown)sender).Text = value.ToString();
         }
-
-
-
-
-
 
         //出力：RY1動作ヒステリシス
         private void numericUpDown_RY1_hist_Enter(object sender, EventArgs e)
@@ -237,7 +230,6 @@ namespace MS5400_config
             // panel_drawing2 reads the line colors, so it must come after the highlight is set.
             panel_drawing2(pictureBox_Alarm, label_Line_rsH.BackColor, label_Line_rsL.BackColor);
 
-
             label_Text_Delay_Hist.ForeColor = System.Drawing.Color.Red;
             label_Line_Delay_Hist.BackColor = System.Drawing.Color.Red;
 
@@ -256,8 +248,6 @@ namespace MS5400_config
             panel_drawing2(pictureBox_Alarm, label_Line_rsH.BackColor, label_Line_rsL.BackColor);
 
             decimal value = ((NumericUpDown)sender).Value;
-
-
 
             ((NumericUpDown)sender).Text = value.ToString();
 
@@ -343,8 +333,6 @@ namespace MS5400_config
 
             decimal value = ((NumericUpDown)sender).Value;
 
-
-
             ((NumericUpDown)sender).Text = value.ToString();
 
             label_Text_Delay_Hist.ForeColor = System.Drawing.Color.Black;
@@ -384,11 +372,7 @@ namespace MS5400_config
             label_Text_rsL.ForeColor = System.Drawing.Color.Black;
             panel_drawing2(pictureBox_Alarm, label_Line_rsH.BackColor, label_Line_rsL.BackColor);
 
-
-
             decimal value = ((NumericUpDown)sender).Value;
-
-
 
             ((NumericUpDown)sender).Text = value.ToString();
 
@@ -397,10 +381,6 @@ namespace MS5400_config
 
             panel_drawing3(pictureBox_Delay, Module1.pictureBox_delay_L, Module1.pictureBox_delay_E, label_Text_ONd.ForeColor, label_Text_OFFd.ForeColor, label_Text_Delay_Hist.ForeColor);
         }
-
-
-
-
 
         //出力：RY設定モード
         private void radioButton_RY_H_Enter(object sender, EventArgs e)
@@ -744,7 +724,6 @@ namespace MS5400_config
             }
             label_RYSet_Title.ForeColor = System.Drawing.Color.Black;
         }
-
 
         //RY動作ヒステリシス
         private void label_Text_rsH_MouseEnter(object sender, EventArgs e)
